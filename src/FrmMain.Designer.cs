@@ -260,7 +260,7 @@ namespace MsxMiniManager
       // pictureBoxMelveTra
       // 
       this.pictureBoxMelveTra.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.pictureBoxMelveTra.Image = global::MsxMiniManager.Properties.Resources.thekidmsx_OLD_big;
+      this.pictureBoxMelveTra.Image = global::MsxMiniManager.Properties.Resources.ralvoto_OLD_big;
       this.pictureBoxMelveTra.Location = new System.Drawing.Point(6, 85);
       this.pictureBoxMelveTra.Name = "pictureBoxMelveTra";
       this.pictureBoxMelveTra.Size = new System.Drawing.Size(128, 128);
