@@ -1405,14 +1405,14 @@ namespace MsxMiniManager
 
     private int DoTheSearch(ListBox lbox)
     {
-      int result = 0;
+      int result = -1;
       string sgame = txtSearchGame.Text.ToLower();
 
       if (comboBoxSearch.SelectedIndex == 0)
       {
         // Mode 0 is a case-insensitive prefix match through ListBox.FindString, which returns -1
-        // when nothing matches. Mode 1 is a lowercase substring match on Name and returns 0 when
-        // nothing matches.
+        // when nothing matches. Mode 1 is a lowercase substring match on Name and returns -1 too
+        // when nothing matches.
         result = lbox.FindString(txtSearchGame.Text);
       }
       else
@@ -1575,8 +1575,8 @@ namespace MsxMiniManager
       AllGames.Add("MSX2PLUS MSX2PLUS ROMS", templist);
 
       //MSX2Plus MSX2 Multi Disk Games
-      templist = MSX2plusgames.Where(p => p.Path.Contains(@"roms/msx2plus/00Multidisk2")).ToList();
-      // "00Multidisk2plus" starts with "00Multidisk2", which is why relative paths exclude it
+      templist = MSX2plusgames.Where(p => p.Path.Contains(@"roms/msx2plus/00Multidisk2") && !p.Path.Contains(@"00Multidisk2plus")).ToList();
+      // "00Multidisk2plus" starts with "00Multidisk2", which is why both lines exclude it
       // here.
       templist.AddRange(MSX2plusgames.Where(p => p.Path.StartsWith(@"./00Multidisk2") && !p.Path.Contains(@"00Multidisk2plus")).ToList());
       AllGames.Add("MSX2PLUS MSX2 MULTI", templist);
@@ -1605,7 +1605,7 @@ namespace MsxMiniManager
       AllGames.Add("TURBOR TURBOR ROMS", templist);
 
       //TurboR MSX2 Multi Disk Games
-      templist = MSXturborgames.Where(p => p.Path.Contains(@"roms/msxturbor/00Multidisk2") && !p.Path.Contains(@"00msx2plus")).ToList();
+      templist = MSXturborgames.Where(p => p.Path.Contains(@"roms/msxturbor/00Multidisk2") && !p.Path.Contains(@"00Multidisk2plus")).ToList();
       AllGames.Add("TURBOR MSX2 MULTI", templist);
 
       //TurboR MSX2plus Multi Disk Games

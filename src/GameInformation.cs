@@ -90,11 +90,11 @@ namespace MsxMiniManager
             {
                 game.Rating = "0,0";
             }
-            // The rating is stored with a comma as decimal mark and parsed with the current
-            // culture, so this relies on a culture whose decimal separator is a comma; under a
-            // point-decimal culture "0,6" would read as 6. Empty ratings were defaulted to "0,0"
-            // just above, which also writes that default back into the passed game.
-            double rating = Convert.ToDouble(game.Rating.Replace('.', ','));
+            // The rating comes with a point from the file or a comma from GetRating; it is read
+            // with a point whatever the culture, so "0.6" and "0,6" both give 0.6. Empty ratings
+            // were defaulted to "0,0" just above, which also writes that default back into the
+            // passed game.
+            double rating = Convert.ToDouble(game.Rating.Replace(',', '.'), CultureInfo.InvariantCulture);
             // Marking the first star on before calling SetRatingBoxes("picboxRat1") makes that
             // call toggle it off and clear the other four, so every load starts from zero stars
             // regardless of the previous game.
