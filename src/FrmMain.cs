@@ -916,10 +916,12 @@ namespace MsxMiniManager
           TheDeleteList.Add(selgame);
           DoBrowse();
           tabControlGames.SelectedIndex = 0;
-          // Selection moves one up from the deleted spot and never goes below 0. TopIndex is
-          // placed 5 rows higher so that row shows with some context above it.
+          // Selection moves one up from the deleted spot and never goes below 0; an emptied box
+          // keeps no selection. TopIndex is placed 5 rows higher so that row shows with some
+          // context above it.
           lbidx = lbidx - 1 > 0 ? lbidx - 1 : 0;
-          listBoxGamesMSX.SelectedIndex = lbidx;
+          if (listBoxGamesMSX.Items.Count > 0)
+            listBoxGamesMSX.SelectedIndex = lbidx;
           lbidx = lbidx - 5 > 0 ? lbidx - 5 : 0;
           listBoxGamesMSX.TopIndex = lbidx;
           break;
@@ -937,7 +939,8 @@ namespace MsxMiniManager
           TheDeleteList.Add(selgame);
           tabControlGames.SelectedIndex = 1;
           lbidx = lbidx - 1 > 0 ? lbidx - 1 : 0;
-          listBoxGamesMSX2.SelectedIndex = lbidx;
+          if (listBoxGamesMSX2.Items.Count > 0)
+            listBoxGamesMSX2.SelectedIndex = lbidx;
           lbidx = lbidx - 5 > 0 ? lbidx - 5 : 0;
           listBoxGamesMSX2.TopIndex = lbidx;
           break;
@@ -955,7 +958,8 @@ namespace MsxMiniManager
           TheDeleteList.Add(selgame);
           tabControlGames.SelectedIndex = 2;
           lbidx = lbidx - 1 > 0 ? lbidx - 1 : 0;
-          listBoxGamesMSX2plus.SelectedIndex = lbidx;
+          if (listBoxGamesMSX2plus.Items.Count > 0)
+            listBoxGamesMSX2plus.SelectedIndex = lbidx;
           lbidx = lbidx - 5 > 0 ? lbidx - 5 : 0;
           listBoxGamesMSX2plus.TopIndex = lbidx;
           break;
@@ -973,7 +977,8 @@ namespace MsxMiniManager
           TheDeleteList.Add(selgame);
           tabControlGames.SelectedIndex = 3;
           lbidx = lbidx - 1 > 0 ? lbidx - 1 : 0;
-          listBoxGamesTurbor.SelectedIndex = lbidx;
+          if (listBoxGamesTurbor.Items.Count > 0)
+            listBoxGamesTurbor.SelectedIndex = lbidx;
           lbidx = lbidx - 5 > 0 ? lbidx - 5 : 0;
           listBoxGamesTurbor.TopIndex = lbidx;
           break;
@@ -1178,8 +1183,9 @@ namespace MsxMiniManager
         foreach (FileCopyItem fi in TheImageCopyList)
         {
           // Targets may be in image folders that do not exist yet, so the folder is created before
-          // copying.
-          string fipath = Path.GetDirectoryName(fi.CopyTo);
+          // copying. The closing backslash keeps it a share path where GetDirectoryName gives
+          // "\\RETROPIE/roms/..." (Mono).
+          string fipath = Path.GetDirectoryName(fi.CopyTo) + @"\";
           if (!Directory.Exists(fipath))
             Directory.CreateDirectory(fipath);
           File.Copy(fi.CopyFrom, fi.CopyTo, true);
@@ -2128,7 +2134,7 @@ namespace MsxMiniManager
           // was being copied when an exception occurs.
           if (!string.IsNullOrEmpty(fi.CopyFrom) && !string.IsNullOrEmpty(fi.CopyTo) && File.Exists(fi.CopyFrom))
           {
-            CreateDirectory(Path.GetDirectoryName(fi.CopyTo));
+            CreateDirectory(Path.GetDirectoryName(fi.CopyTo) + @"\"); // A share path, as in CopyImagesOnMini
             File.Copy(fi.CopyFrom, fi.CopyTo, true);
           }
         }

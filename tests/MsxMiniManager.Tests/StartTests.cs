@@ -36,5 +36,18 @@ namespace MsxMiniManager.Tests
       Click("btnManual");
       Assert.Single(Application.OpenForms.OfType<FrmManual>());
     }
+
+    [Fact]
+    public void ShowCopyMessagesIsKeptForTheNextStart()
+    {
+      var settings = typeof(FrmMain).Assembly.GetType("MsxMiniManager.Properties.Settings");
+      var stored = (System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null);
+      foreach (bool show in new[] { true, false })
+      {
+        Get<CheckBox>("checkBoxShowMessages").Checked = show;
+        stored.Reload();
+        Assert.Equal(show, Get<CheckBox>(new FrmMain(), "checkBoxShowMessages").Checked);
+      }
+    }
   }
 }
