@@ -34,7 +34,8 @@ namespace MsxMiniManager.Tests
       string repo = Local;
       while (!Directory.Exists(repo + "stubs"))
         repo = Path.GetDirectoryName(repo.TrimEnd('/')) + "/";
-      Process.Start("bash", "\"" + repo + "stubs/msxmini/share.sh\" RETROPIE 127.0.0.1").WaitForExit();
+      var share = new ProcessStartInfo("bash", "\"" + repo + "stubs/msxmini/share.sh\" RETROPIE 127.0.0.1") { UseShellExecute = false, RedirectStandardOutput = true };
+      Process.Start(share).WaitForExit();
       foreach (string gen in Generations)
         foreach (string list in new[] { "gamelist.xml", "gamelist.bak" })
           File.Delete(Local + gen + "/" + list);
@@ -121,9 +122,27 @@ namespace MsxMiniManager.Tests
     /// <summary>The game entry with that name in a gamelist file, or null.</summary>
     protected static XmlNode Entry(string listFile, string name)
     {
+      return Doc(listFile).SelectNodes("gameList/game").Cast<XmlNode>().FirstOrDefault(n => n["name"].InnerText == name);
+    }
+
+    protected static XmlDocument Doc(string file)
+    {
       var doc = new XmlDocument();
-      doc.Load(listFile);
-      return doc.SelectNodes("gameList/game").Cast<XmlNode>().FirstOrDefault(n => n["name"].InnerText == name);
+      doc.Load(file);
+      return doc;
+    }
+
+    /// <summary>What LoadGame does with the files chosen in its dialog.</summary>
+    protected void Load(params string[] files)
+    {
+      files = files.Select(MakeFile).ToArray();
+      Get<TextBox>("txtGameLoc").Text = files.First();
+      var list = Get<ListBox>("listBoxNewGame");
+      list.Items.Clear();
+      foreach (string file in files)
+        list.Items.Add(file);
+      Get<GameInformation>("gameInformationCopy").AddGameInfo(new MsxMiniGame { Name = Path.GetFileNameWithoutExtension(files.First()) });
+      Click("picBoxMSX");
     }
 
     /// <summary>A small local file, such as a game file or an image that the user picks.</summary>
