@@ -33,6 +33,34 @@ namespace MsxMiniManager.Tests
     }
 
     [Fact]
+    public void ImageButtonTakesTheImageChosenInFrmImageOnOkOnly()
+    {
+      var info = new GameInformation();
+      info.AddGameInfo(new MsxMiniGame { Name = "Space Hopper", Image = "/home/pi/RetroPie/roms/images/msx/Space Hopper.png" });
+      string chosen = MakeFile("cover.png");
+      string title = null, preview = null;
+      foreach (string button in new[] { "btnCancel", "btnOk" })
+      {
+        var answer = new Timer { Interval = 100 };
+        answer.Tick += (s, e) =>
+        {
+          answer.Stop();
+          var dialog = Application.OpenForms.OfType<FrmImage>().Single();
+          title = dialog.Text;
+          Call(dialog, "ShowImage", chosen); // as its Browse button does with the chosen file
+          preview = Get<PictureBox>(dialog, "pictureBoxImage").ImageLocation;
+          Get<Button>(dialog, button).PerformClick();
+        };
+        answer.Start();
+        Call(info, "button_Click", Get<Button>(info, "btnOpenImageInfo"), null);
+        string expected = button == "btnOk" ? chosen : "/home/pi/RetroPie/roms/images/msx/Space Hopper.png";
+        Assert.Equal(expected, info.GetImagePath());
+      }
+      Assert.Contains("Space Hopper", title);
+      Assert.Equal(chosen, preview);
+    }
+
+    [Fact]
     public void UnchangedImageOnTheMiniAndRatingStayAsTheyAre()
     {
       Connect();

@@ -65,6 +65,7 @@ namespace MsxMiniManager.Tests
       boxCloser.Stop();
       foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
         open.Close();
+      Directory.Delete(Scratch, true);
     }
 
     protected static T Get<T>(object owner, string field)
