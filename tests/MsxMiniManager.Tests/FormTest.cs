@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -66,6 +67,12 @@ namespace MsxMiniManager.Tests
       foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
         open.Close();
       Directory.Delete(Scratch, true);
+    }
+
+    /// <summary>The program's stored settings, Properties.Settings.Default.</summary>
+    protected static ApplicationSettingsBase Settings
+    {
+      get { return (ApplicationSettingsBase)typeof(FrmMain).Assembly.GetType("MsxMiniManager.Properties.Settings").GetProperty("Default").GetValue(null); }
     }
 
     protected static T Get<T>(object owner, string field)

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,9 +28,11 @@ namespace MsxMiniManager.Tests
     [Fact]
     public void ManualButtonOpensOneManualAndAgainAfterItCloses()
     {
+      Form.Location = new Point(300, 200);
       Click("btnManual");
       Click("btnManual");
-      Assert.Single(Application.OpenForms.OfType<FrmManual>());
+      var manual = Application.OpenForms.OfType<FrmManual>().Single();
+      Assert.Equal(Settings["Formlocation"], manual.Location.X + "," + manual.Location.Y);
 
       Application.OpenForms.OfType<FrmManual>().Single().Close();
       Assert.False(Form.ManualOpened);
@@ -40,12 +43,10 @@ namespace MsxMiniManager.Tests
     [Fact]
     public void ShowCopyMessagesIsKeptForTheNextStart()
     {
-      var settings = typeof(FrmMain).Assembly.GetType("MsxMiniManager.Properties.Settings");
-      var stored = (System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null);
       foreach (bool show in new[] { true, false })
       {
         Get<CheckBox>("checkBoxShowMessages").Checked = show;
-        stored.Reload();
+        Settings.Reload();
         Assert.Equal(show, Get<CheckBox>(new FrmMain(), "checkBoxShowMessages").Checked);
       }
     }
