@@ -1988,8 +1988,13 @@ namespace MsxMiniManager
           updatedGame.GameListPath = ConnectionString + MsxMiniComputer.GameListPad;
 
           updatedGame.CopyImageToPath = ConnectionString + @"images\" + MsxMiniComputer.GameCopyPad + @"\" + Path.GetFileName(newGame.Image);
-          updatedGame.Image = @"/home/pi/RetroPie/roms/images/" + MsxMiniComputer.GameCopyPad + @"/" + Path.GetFileName(newGame.Image);
-          updatedGame.Image = SetPathImage(updatedGame.Image);
+          if (string.IsNullOrEmpty(newGame.Image))
+            updatedGame.Image = "";
+          else
+          {
+            updatedGame.Image = @"/home/pi/RetroPie/roms/images/" + MsxMiniComputer.GameCopyPad + @"/" + Path.GetFileName(newGame.Image);
+            updatedGame.Image = SetPathImage(updatedGame.Image);
+          }
 
           AddGameToGamedisk(MsxMiniComputer, updatedGame);
 
@@ -1997,7 +2002,7 @@ namespace MsxMiniManager
           // file holds all games queued so far.
           gameInformationCopy.WriteXML(MsxMiniComputer, LocalPath + MsxMiniComputer.GameListPad);
 
-          string copytoImg = ConnectionString + @"Images\" + MsxMiniComputer.GameCopyPad + @"\" + Path.GetFileName(newGame.Image);
+          string copytoImg = ConnectionString + @"images\" + MsxMiniComputer.GameCopyPad + @"\" + Path.GetFileName(newGame.Image);
           AddItem(new FileCopyItem(updatedGame.CopyImageFromPath, copytoImg));
         }
       }

@@ -94,6 +94,7 @@ namespace MsxMiniManager.Tests
       OpenTab(2);
       Load("Quest 1.dsk", "Quest 2.dsk");
       Get<TextBox>(Get<GameInformation>("gameInformationCopy"), "txtName").Text = "Quest";
+      Get<TextBox>(Get<GameInformation>("gameInformationCopy"), "txtImage").Text = MakeFile("cave.png");
       Get<ListBox>("listBoxNewGame").SelectedIndex = 0;
       Click("btnDown");
       Click("btnCopy");
@@ -103,13 +104,18 @@ namespace MsxMiniManager.Tests
       foreach (string folder in new[] { "msx2/00Multidisk", "msx2plus/00Multidisk2", "msxturbor/00Multidisk2" })
       {
         Assert.Equal(File.ReadAllLines(Scratch + "Quest.m3u"), File.ReadAllLines(Share + folder + "/Quest.m3u"));
-        Assert.Equal("/home/pi/RetroPie/roms/" + folder + "/Quest.m3u", Entry(Share + folder.Split('/')[0] + "/gamelist.xml", "Quest")["path"].InnerText);
+        var game = Entry(Share + folder.Split('/')[0] + "/gamelist.xml", "Quest");
+        Assert.Equal("/home/pi/RetroPie/roms/" + folder + "/Quest.m3u", game["path"].InnerText);
+        Assert.True(File.Exists(Share + "images/" + folder + "/cave.png"));
+        Assert.Equal("/home/pi/RetroPie/roms/images/" + folder + "/cave.png", game["image"].InnerText);
       }
+      Assert.False(Directory.Exists(Share + "Images"));
 
       Load("Saga 1.dsk", "Saga 2.dsk");
       Click("btnCopy");
       Assert.NotNull(Entry(Local + "msx2/msx2_gamelist.xml", "Quest"));
-      Assert.NotNull(Entry(Share + "msx2/gamelist.xml", "Saga 1"));
+      foreach (string machine in new[] { "msx2", "msx2plus", "msxturbor" })
+        Assert.Equal("", Entry(Share + machine + "/gamelist.xml", "Saga 1")["image"].InnerText);
       Assert.NotNull(Entry(Share + "msx2/gamelist.xml", "Quest"));
       Assert.Empty(Messages);
     }
