@@ -25,16 +25,16 @@ namespace MsxMiniManager
 
     private ComputerType ActiveCompType;
 
-    private List<MsxMiniGame> MSXgames;
+    private List<MsxMiniGame> MSXgames = new List<MsxMiniGame>();
     private List<MsxMiniGame> MSXfolders;
 
-    private List<MsxMiniGame> MSX2games;
+    private List<MsxMiniGame> MSX2games = new List<MsxMiniGame>();
     private List<MsxMiniGame> MSX2folders;
 
-    private List<MsxMiniGame> MSX2plusgames;
+    private List<MsxMiniGame> MSX2plusgames = new List<MsxMiniGame>();
     private List<MsxMiniGame> MSX2plusfolders;
 
-    private List<MsxMiniGame> MSXturborgames;
+    private List<MsxMiniGame> MSXturborgames = new List<MsxMiniGame>();
     private List<MsxMiniGame> MSXturborfolders;
 
     private bool sortAscending;
@@ -195,7 +195,8 @@ namespace MsxMiniManager
             return;
           }
 
-          // The game dictionary is built only once per connection, when it is still empty.
+          // The game dictionary is built only when it is still empty: once per connection, and again
+          // after copied games were merged into the lists.
           if (!AllGames.Any())
             GetAllGames();
           break;
@@ -519,7 +520,7 @@ namespace MsxMiniManager
           result = CopyGamelistsLocal();
 
         // The lists are parsed only when the download succeeded. Otherwise the game fields from an
-        // earlier connect, or null, stay in place.
+        // earlier connect, or empty lists, stay in place.
         if (result)
           LoadGameXMLs();
 
@@ -550,6 +551,8 @@ namespace MsxMiniManager
 
     private void LoadGameXMLs()
     {
+      // The game dictionary is built again from the lists read here when a tab next opens.
+      AllGames.Clear();
       XmlDocument doc = GetXmlDocument(@"msx");
       if (doc != null && !string.IsNullOrEmpty(doc.InnerText))
       {
@@ -1038,6 +1041,10 @@ namespace MsxMiniManager
           gameonmini = GetCorrectDirectory(deletegame.Path, false);
           List<string> games = GetMdiskGames(gameonmini);
           imageonmini = GetImageFile(deletegame.Image);
+          // The generations share one mdisk folder, so the disks stay while another list still
+          // holds an m3u of the same name.
+          if (MSX2games.Concat(MSX2plusgames).Concat(MSXturborgames).Any(g => Path.GetFileName(g.Path).Equals(Path.GetFileName(deletegame.Path))))
+            games.Clear();
 
           foreach (string game in games)
           {
@@ -1077,6 +1084,9 @@ namespace MsxMiniManager
           return false;
 
       }
+
+      // The files are gone, so a later save does not delete a game copied again to the same place.
+      TheDeleteList.Clear();
 
       // The list file is copied even when there is nothing to delete, so saving always brings the
       // device up to date with the local list.
@@ -2154,6 +2164,7 @@ namespace MsxMiniManager
 
     private void MergeGameLists()
     {
+      AllGames.Clear();
       if (File.Exists(LocalPath + @"msx\msx_gamelist.xml"))
       {
         XmlDocument doc = new XmlDocument();
@@ -2299,8 +2310,9 @@ namespace MsxMiniManager
       // copy it from this same folder, so the name pattern must match line 1838.
       string thestore = Path.GetDirectoryName(game.CopyGameFromPath) + @"\" + game.Name + ".m3u";
       // Each disk is listed two folders up from the m3u, so an m3u in "msx2\00Multidisk" reaches
-      // "mdisk\d1.dsk" as "../../mdisk/d1.dsk". GetMdiskGames depends on this exact form.
-      string path = @"../../" + gamecopypad + @"/";
+      // "mdisk\d1.dsk" as "../../mdisk/d1.dsk"; a turbo R game's m3u lies in "msxturbor" itself, one
+      // folder up. GetMdiskGames drops every "../".
+      string path = (gamecopypad == @"mdiskturbor" ? @"../" : @"../../") + gamecopypad + @"/";
       try
       {
         using (StreamWriter outputFile = new StreamWriter(thestore))

@@ -223,8 +223,9 @@ namespace MsxMiniManager
         private string ConvertDateToXML()
         {
             // With a mask, an untouched box reads as prompt or blank characters rather than an
-            // empty string, so a leading space is treated as no date and nothing is written.
-            if (string.IsNullOrEmpty(txtReleaseDate.Text) || txtReleaseDate.Text.StartsWith(" "))
+            // empty string, so a leading space is treated as no date and nothing is written, as is
+            // a date not typed in full, such as "04/12/85".
+            if (string.IsNullOrEmpty(txtReleaseDate.Text) || txtReleaseDate.Text.StartsWith(" ") || !txtReleaseDate.MaskCompleted)
             {
                 return "";
             }
@@ -416,7 +417,7 @@ namespace MsxMiniManager
                             xmlwriter.WriteElementString("playcount", folder.playcount);
                             xmlwriter.WriteElementString("lastplayed", folder.lastplayed);
                             // The favourite element is only written when set; an absent element
-                            // reads back as null, which AddGameInfo treats as not a favourite.
+                            // reads back as "", which AddGameInfo treats as not a favourite.
                             if(folder.favorite.Equals("true"))
                             {
                                 xmlwriter.WriteElementString("favorite", folder.favorite);
@@ -832,6 +833,7 @@ namespace MsxMiniManager
             picboxRat5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             picboxRat5.TabIndex = 51;
             picboxRat5.TabStop = false;
+            picboxRat5.Tag = "False";
             picboxRat5.Click += new System.EventHandler(picbox_Click);
             // 
             // picboxRat4
@@ -844,6 +846,7 @@ namespace MsxMiniManager
             picboxRat4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             picboxRat4.TabIndex = 50;
             picboxRat4.TabStop = false;
+            picboxRat4.Tag = "False";
             picboxRat4.Click += new System.EventHandler(picbox_Click);
             // 
             // picboxRat3
@@ -856,6 +859,7 @@ namespace MsxMiniManager
             picboxRat3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             picboxRat3.TabIndex = 49;
             picboxRat3.TabStop = false;
+            picboxRat3.Tag = "False";
             picboxRat3.Click += new System.EventHandler(picbox_Click);
             // 
             // picboxRat2
@@ -868,6 +872,7 @@ namespace MsxMiniManager
             picboxRat2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             picboxRat2.TabIndex = 48;
             picboxRat2.TabStop = false;
+            picboxRat2.Tag = "False";
             picboxRat2.Click += new System.EventHandler(picbox_Click);
             // 
             // txtGameMachineType

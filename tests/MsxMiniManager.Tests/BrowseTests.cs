@@ -90,6 +90,26 @@ namespace MsxMiniManager.Tests
     }
 
     [Fact]
+    public void BrowseShowsTheListsOfTheLastConnectWithOneListMissing()
+    {
+      File.Delete(Share + "msx2plus/gamelist.xml");
+      Connect();
+      OpenTab(1);
+      Browse("pictureBoxMSX");
+      Assert.Equal(new[] { "Castle Quest", "Space Hopper" }, Names(Get<ListBox>("listBoxGamesMSX")));
+      Assert.EndsWith(@"msx2plus\gamelist.xml not found!", Messages.Single());
+
+      var list = Doc(Share + "msx/gamelist.xml");
+      list.DocumentElement.RemoveChild(list.SelectSingleNode("gameList/game[name='Space Hopper']"));
+      list.Save(Share + "msx/gamelist.xml");
+      OpenTab(0);
+      Connect();
+      OpenTab(1);
+      Browse("pictureBoxMSX");
+      Assert.Equal(new[] { "Castle Quest" }, Names(Get<ListBox>("listBoxGamesMSX")));
+    }
+
+    [Fact]
     public void SelectingAGameShowsItsDetailsFavouriteAndStars()
     {
       Connect();

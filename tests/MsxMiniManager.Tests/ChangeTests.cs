@@ -21,6 +21,7 @@ namespace MsxMiniManager.Tests
       Call(info, "picbox_Click", Get<PictureBox>(info, "picboxRat5"), null);
       Get<CheckBox>(info, "checkBoxFavorite").Checked = true;
       Get<TextBox>(info, "txtImage").Text = MakeFile("bubbles.png");
+      Get<MaskedTextBox>(info, "txtReleaseDate").Text = "04/12/85";
 
       Click("btnChangeGame");
       Click("btnChangesToMini");
@@ -28,6 +29,7 @@ namespace MsxMiniManager.Tests
       XmlNodeAssert(Entry(Share + "msx2/gamelist.xml", "Bubble Quest"), "./Bubble Quest.dsk", "Now with more bubbles.", "Bubble House", "1", "true",
         "/home/pi/RetroPie/roms/images/msx2/bubbles.png");
       Assert.True(File.Exists(Share + "images/msx2/bubbles.png"));
+      Assert.Equal("", Entry(Share + "msx2/gamelist.xml", "Bubble Quest")["releasedate"].InnerText);
       Assert.NotNull(Entry(Share + "msx2/gamelist.xml", "Night Driver"));
       Assert.Empty(Messages);
     }
@@ -89,6 +91,9 @@ namespace MsxMiniManager.Tests
       Assert.False(File.Exists(Share + "images/msx/Space Hopper.png"));
       Assert.Null(Entry(Share + "msx/gamelist.xml", "Space Hopper"));
       Assert.NotNull(Entry(Share + "msx/gamelist.xml", "Castle Quest"));
+      File.WriteAllText(Share + "msx/Space Hopper.rom", "copied back");
+      Click("btnChangesToMini");
+      Assert.True(File.Exists(Share + "msx/Space Hopper.rom"));
 
       Browse("pictureBoxMSX2", "radioButtonMultiDisk");
       Get<ListBox>("listBoxGamesMSX2").SelectedIndex = 0;

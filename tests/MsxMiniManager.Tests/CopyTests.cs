@@ -65,6 +65,12 @@ namespace MsxMiniManager.Tests
     {
       Connect();
       OpenTab(2);
+      // A game file typed in the box, with no file loaded before, is copied as well.
+      Get<TextBox>("txtGameLoc").Text = MakeFile("Typed.rom");
+      Get<TextBox>(Get<GameInformation>("gameInformationCopy"), "txtName").Text = "Typed";
+      Click("btnCopy");
+      Assert.True(File.Exists(Share + "msx/Typed.rom"));
+
       Load("Lode Digger.rom");
       Get<TextBox>(Get<GameInformation>("gameInformationCopy"), "txtImage").Text = MakeFile("lode.png");
       Click("btnCopy");
@@ -85,6 +91,9 @@ namespace MsxMiniManager.Tests
       Assert.Equal("", Entry(Share + "msx/gamelist.xml", "Plain")["image"].InnerText);
       Assert.NotNull(Entry(Share + "msx/gamelist.xml", "Lode Digger"));
       Assert.Empty(Messages);
+      OpenTab(1);
+      Browse("pictureBoxMSX");
+      Assert.Contains("Lode Digger", Names(Get<ListBox>("listBoxGamesMSX")));
     }
 
     [Fact]
@@ -117,7 +126,25 @@ namespace MsxMiniManager.Tests
       foreach (string machine in new[] { "msx2", "msx2plus", "msxturbor" })
         Assert.Equal("", Entry(Share + machine + "/gamelist.xml", "Saga 1")["image"].InnerText);
       Assert.NotNull(Entry(Share + "msx2/gamelist.xml", "Quest"));
+
+      // A turbo R game's m3u lies in msxturbor itself, one folder below roms.
+      Load("Orbit 1.dsk", "Orbit 2.dsk");
+      Click("picBoxTurboR");
+      Click("btnCopy");
+      string[] turbor = File.ReadAllLines(Share + "msxturbor/Orbit 1.m3u");
+      Assert.Equal(2, turbor.Length);
+      Assert.All(turbor, disk => Assert.True(File.Exists(Share + "msxturbor/" + disk)));
       Assert.Empty(Messages);
+
+      // Deleting Quest from the MSX2 list keeps the disks that the MSX2+ and turbo R lists still use.
+      OpenTab(1);
+      Browse("pictureBoxMSX2", "radioButtonMultiDisk");
+      var msx2 = Get<ListBox>("listBoxGamesMSX2");
+      msx2.SelectedIndex = System.Array.IndexOf(Names(msx2), "Quest");
+      Click("btnDeleteGame");
+      Click("btnChangesToMini");
+      Assert.False(File.Exists(Share + "msx2/00Multidisk/Quest.m3u"));
+      Assert.True(File.Exists(Share + "mdisk/Quest 1.dsk") && File.Exists(Share + "msxturbor/00Multidisk2/Quest.m3u"));
     }
 
     [Fact]
