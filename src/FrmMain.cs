@@ -1290,12 +1290,12 @@ namespace MsxMiniManager
           if (radioButtonDiskRom.Checked)
           {
             tempgames1 = GetGames("MSX ROMS");
-            FllLstbox(listBoxGamesMSX, tempgames1);
+            FillListbox(listBoxGamesMSX, tempgames1);
           }
           if (radioButtonCas.Checked)
           {
             tempgames2 = GetGames("MSX CAS");
-            FllLstbox(listBoxGamesMSX, tempgames2);
+            FillListbox(listBoxGamesMSX, tempgames2);
           }
           tabControlGames.SelectedIndex = 0;
           break;
@@ -1304,14 +1304,14 @@ namespace MsxMiniManager
           if (radioButtonDiskRom.Checked)
           {
             tempgames1 = GetGames("MSX2 MSX ROM");
-            FllLstbox(listBoxGamesMSX, tempgames1);
+            FillListbox(listBoxGamesMSX, tempgames1);
             tempgames1 = GetGames("MSX2 MSX2 ROM");
-            FllLstbox(listBoxGamesMSX2, tempgames1);
+            FillListbox(listBoxGamesMSX2, tempgames1);
           }
           if (radioButtonMultiDisk.Checked)
           {
             tempgames3 = GetGames("MSX2 MSX2 MUTLI");
-            FllLstbox(listBoxGamesMSX2, tempgames3);
+            FillListbox(listBoxGamesMSX2, tempgames3);
           }
           tabControlGames.SelectedIndex = 1;
           break;
@@ -1320,16 +1320,16 @@ namespace MsxMiniManager
           if (radioButtonDiskRom.Checked)
           {
             tempgames1 = GetGames("MSX2PLUS MSX ROMS");
-            FllLstbox(listBoxGamesMSX, tempgames1);
+            FillListbox(listBoxGamesMSX, tempgames1);
             tempgames1 = GetGames("MSX2PLUS MSX2PLUS ROMS");
-            FllLstbox(listBoxGamesMSX2plus, tempgames1);
+            FillListbox(listBoxGamesMSX2plus, tempgames1);
           }
           if (radioButtonMultiDisk.Checked)
           {
             tempgames3 = GetGames("MSX2PLUS MSX2 MULTI");
-            FllLstbox(listBoxGamesMSX2, tempgames3);
+            FillListbox(listBoxGamesMSX2, tempgames3);
             tempgames3 = GetGames("MSX2PLUS MSX2PLUS MULTI");
-            FllLstbox(listBoxGamesMSX2plus, tempgames3);
+            FillListbox(listBoxGamesMSX2plus, tempgames3);
           }
           tabControlGames.SelectedIndex = 2;
           break;
@@ -1338,22 +1338,22 @@ namespace MsxMiniManager
           if (radioButtonDiskRom.Checked)
           {
             tempgames1 = GetGames("TURBOR MSX ROMS");
-            FllLstbox(listBoxGamesMSX, tempgames1);
+            FillListbox(listBoxGamesMSX, tempgames1);
             tempgames1 = GetGames("TURBOR MSX2 ROMS");
-            FllLstbox(listBoxGamesMSX2, tempgames1);
+            FillListbox(listBoxGamesMSX2, tempgames1);
             tempgames1 = GetGames("TURBOR MSX2PLUS ROMS");
-            FllLstbox(listBoxGamesMSX2plus, tempgames1);
+            FillListbox(listBoxGamesMSX2plus, tempgames1);
             tempgames1 = GetGames("TURBOR TURBOR ROMS");
-            FllLstbox(listBoxGamesTurbor, tempgames1);
+            FillListbox(listBoxGamesTurbor, tempgames1);
           }
           if (radioButtonMultiDisk.Checked)
           {
             tempgames3 = GetGames("TURBOR MSX2 MULTI");
-            FllLstbox(listBoxGamesMSX2, tempgames3);
+            FillListbox(listBoxGamesMSX2, tempgames3);
             tempgames3 = GetGames("TURBOR MSX2PLUS MULTI");
-            FllLstbox(listBoxGamesMSX2plus, tempgames3);
+            FillListbox(listBoxGamesMSX2plus, tempgames3);
             tempgames3 = GetGames("TURBOR TURBOR MULTI");
-            FllLstbox(listBoxGamesTurbor, tempgames3);
+            FillListbox(listBoxGamesTurbor, tempgames3);
           }
           tabControlGames.SelectedIndex = 3;
           break;
@@ -1361,7 +1361,7 @@ namespace MsxMiniManager
 
     }
 
-    private void FllLstbox(ListBox lbox, List<MsxMiniGame> thegames)
+    private void FillListbox(ListBox lbox, List<MsxMiniGame> thegames)
     {
       lbox.Items.Clear();
       foreach (MsxMiniGame tmg in thegames)
@@ -2246,7 +2246,7 @@ namespace MsxMiniManager
         var nodes = doc.SelectNodes("FileCopyList/game");
         foreach (XmlNode node in nodes)
         {
-          FileCopyItem fci = new FileCopyItem(node.GetInntertext("CopyFrom"), node.GetInntertext("CopyTo"));
+          FileCopyItem fci = new FileCopyItem(node.GetInnerText("CopyFrom"), node.GetInnerText("CopyTo"));
           TheFileCopyList.Add(fci);
         }
       }

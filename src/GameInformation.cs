@@ -256,12 +256,12 @@ namespace MsxMiniManager
                     }
                     break;
                 case "btnGameInfo":
-                    SearcGameInfoOnWeb();
+                    SearchGameInfoOnWeb();
                     break;
             }
         }
 
-        private void SearcGameInfoOnWeb()
+        private void SearchGameInfoOnWeb()
         {
             if(string.IsNullOrEmpty(txtName.Text))
             {
@@ -294,20 +294,20 @@ namespace MsxMiniManager
                 {
                     var game = new MsxMiniGame
                                    {
-                                       Name = node.GetInntertext("name"),
-                                       Description = node.GetInntertext("desc"),
-                                       Image = node.GetInntertext("image"),
-                                       Releasedate = node.GetInntertext("releasedate"),
-                                       Genre = node.GetInntertext("genre"),
-                                       Developer = node.GetInntertext("developer"),
-                                       Publisher = node.GetInntertext("publisher"),
-                                       Players = node.GetInntertext("players"),
-                                       Rating = node.GetInntertext("rating"),
-                                       Path = node.GetInntertext("path"),
-                                       playcount = node.GetInntertext("playcount"),
-                                       lastplayed = node.GetInntertext("lastplayed"),
+                                       Name = node.GetInnerText("name"),
+                                       Description = node.GetInnerText("desc"),
+                                       Image = node.GetInnerText("image"),
+                                       Releasedate = node.GetInnerText("releasedate"),
+                                       Genre = node.GetInnerText("genre"),
+                                       Developer = node.GetInnerText("developer"),
+                                       Publisher = node.GetInnerText("publisher"),
+                                       Players = node.GetInnerText("players"),
+                                       Rating = node.GetInnerText("rating"),
+                                       Path = node.GetInnerText("path"),
+                                       playcount = node.GetInnerText("playcount"),
+                                       lastplayed = node.GetInnerText("lastplayed"),
                                        Computertype = comptyp,
-                                       favorite = node.GetInntertext("favorite")
+                                       favorite = node.GetInnerText("favorite")
                                    };
                     // Entries without a name fall back to the file name of their path, for example
                     // "./games/Knightmare.rom" gives "Knightmare".
@@ -336,20 +336,20 @@ namespace MsxMiniManager
                 {
                     var game = new MsxMiniGame
                                    {
-                                       Name = node.GetInntertext("name"),
-                                       Description = node.GetInntertext("desc"),
-                                       Image = node.GetInntertext("image"),
-                                       Releasedate = node.GetInntertext("releasedate"),
+                                       Name = node.GetInnerText("name"),
+                                       Description = node.GetInnerText("desc"),
+                                       Image = node.GetInnerText("image"),
+                                       Releasedate = node.GetInnerText("releasedate"),
                                        Genre = "FOLDER",
-                                       Developer = node.GetInntertext("developer"),
-                                       Publisher = node.GetInntertext("publisher"),
-                                       Players = node.GetInntertext("players"),
-                                       Rating = node.GetInntertext("rating"),
-                                       Path = node.GetInntertext("path"),
-                                       playcount = node.GetInntertext("playcount"),
-                                       lastplayed = node.GetInntertext("lastplayed"),
+                                       Developer = node.GetInnerText("developer"),
+                                       Publisher = node.GetInnerText("publisher"),
+                                       Players = node.GetInnerText("players"),
+                                       Rating = node.GetInnerText("rating"),
+                                       Path = node.GetInnerText("path"),
+                                       playcount = node.GetInnerText("playcount"),
+                                       lastplayed = node.GetInnerText("lastplayed"),
                                        Computertype = comptyp,
-                                       favorite = node.GetInntertext("favorite")
+                                       favorite = node.GetInnerText("favorite")
                                    };
                     if (String.IsNullOrEmpty(game.Name))
                     {
