@@ -1273,9 +1273,9 @@ namespace MsxMiniManager
 
     private void DoBrowse()
     {
-      List<MsxMiniGame> tempgames1 = new List<MsxMiniGame>();
-      List<MsxMiniGame> tempgames2 = new List<MsxMiniGame>();
-      List<MsxMiniGame> tempgames3 = new List<MsxMiniGame>();
+      List<MsxMiniGame> diskromgames = new List<MsxMiniGame>();
+      List<MsxMiniGame> casgames = new List<MsxMiniGame>();
+      List<MsxMiniGame> multidiskgames = new List<MsxMiniGame>();
 
       listBoxGamesMSX.Items.Clear();
       listBoxGamesMSX2.Items.Clear();
@@ -1289,13 +1289,13 @@ namespace MsxMiniManager
         case ComputerType.MSX:
           if (radioButtonDiskRom.Checked)
           {
-            tempgames1 = GetGames("MSX ROMS");
-            FillListbox(listBoxGamesMSX, tempgames1);
+            diskromgames = GetGames("MSX ROMS");
+            FillListbox(listBoxGamesMSX, diskromgames);
           }
           if (radioButtonCas.Checked)
           {
-            tempgames2 = GetGames("MSX CAS");
-            FillListbox(listBoxGamesMSX, tempgames2);
+            casgames = GetGames("MSX CAS");
+            FillListbox(listBoxGamesMSX, casgames);
           }
           tabControlGames.SelectedIndex = 0;
           break;
@@ -1303,15 +1303,15 @@ namespace MsxMiniManager
         case ComputerType.MSX2:
           if (radioButtonDiskRom.Checked)
           {
-            tempgames1 = GetGames("MSX2 MSX ROM");
-            FillListbox(listBoxGamesMSX, tempgames1);
-            tempgames1 = GetGames("MSX2 MSX2 ROM");
-            FillListbox(listBoxGamesMSX2, tempgames1);
+            diskromgames = GetGames("MSX2 MSX ROM");
+            FillListbox(listBoxGamesMSX, diskromgames);
+            diskromgames = GetGames("MSX2 MSX2 ROM");
+            FillListbox(listBoxGamesMSX2, diskromgames);
           }
           if (radioButtonMultiDisk.Checked)
           {
-            tempgames3 = GetGames("MSX2 MSX2 MUTLI");
-            FillListbox(listBoxGamesMSX2, tempgames3);
+            multidiskgames = GetGames("MSX2 MSX2 MUTLI");
+            FillListbox(listBoxGamesMSX2, multidiskgames);
           }
           tabControlGames.SelectedIndex = 1;
           break;
@@ -1319,17 +1319,17 @@ namespace MsxMiniManager
         case ComputerType.MSX2plus:
           if (radioButtonDiskRom.Checked)
           {
-            tempgames1 = GetGames("MSX2PLUS MSX ROMS");
-            FillListbox(listBoxGamesMSX, tempgames1);
-            tempgames1 = GetGames("MSX2PLUS MSX2PLUS ROMS");
-            FillListbox(listBoxGamesMSX2plus, tempgames1);
+            diskromgames = GetGames("MSX2PLUS MSX ROMS");
+            FillListbox(listBoxGamesMSX, diskromgames);
+            diskromgames = GetGames("MSX2PLUS MSX2PLUS ROMS");
+            FillListbox(listBoxGamesMSX2plus, diskromgames);
           }
           if (radioButtonMultiDisk.Checked)
           {
-            tempgames3 = GetGames("MSX2PLUS MSX2 MULTI");
-            FillListbox(listBoxGamesMSX2, tempgames3);
-            tempgames3 = GetGames("MSX2PLUS MSX2PLUS MULTI");
-            FillListbox(listBoxGamesMSX2plus, tempgames3);
+            multidiskgames = GetGames("MSX2PLUS MSX2 MULTI");
+            FillListbox(listBoxGamesMSX2, multidiskgames);
+            multidiskgames = GetGames("MSX2PLUS MSX2PLUS MULTI");
+            FillListbox(listBoxGamesMSX2plus, multidiskgames);
           }
           tabControlGames.SelectedIndex = 2;
           break;
@@ -1337,23 +1337,23 @@ namespace MsxMiniManager
         case ComputerType.TurboR:
           if (radioButtonDiskRom.Checked)
           {
-            tempgames1 = GetGames("TURBOR MSX ROMS");
-            FillListbox(listBoxGamesMSX, tempgames1);
-            tempgames1 = GetGames("TURBOR MSX2 ROMS");
-            FillListbox(listBoxGamesMSX2, tempgames1);
-            tempgames1 = GetGames("TURBOR MSX2PLUS ROMS");
-            FillListbox(listBoxGamesMSX2plus, tempgames1);
-            tempgames1 = GetGames("TURBOR TURBOR ROMS");
-            FillListbox(listBoxGamesTurbor, tempgames1);
+            diskromgames = GetGames("TURBOR MSX ROMS");
+            FillListbox(listBoxGamesMSX, diskromgames);
+            diskromgames = GetGames("TURBOR MSX2 ROMS");
+            FillListbox(listBoxGamesMSX2, diskromgames);
+            diskromgames = GetGames("TURBOR MSX2PLUS ROMS");
+            FillListbox(listBoxGamesMSX2plus, diskromgames);
+            diskromgames = GetGames("TURBOR TURBOR ROMS");
+            FillListbox(listBoxGamesTurbor, diskromgames);
           }
           if (radioButtonMultiDisk.Checked)
           {
-            tempgames3 = GetGames("TURBOR MSX2 MULTI");
-            FillListbox(listBoxGamesMSX2, tempgames3);
-            tempgames3 = GetGames("TURBOR MSX2PLUS MULTI");
-            FillListbox(listBoxGamesMSX2plus, tempgames3);
-            tempgames3 = GetGames("TURBOR TURBOR MULTI");
-            FillListbox(listBoxGamesTurbor, tempgames3);
+            multidiskgames = GetGames("TURBOR MSX2 MULTI");
+            FillListbox(listBoxGamesMSX2, multidiskgames);
+            multidiskgames = GetGames("TURBOR MSX2PLUS MULTI");
+            FillListbox(listBoxGamesMSX2plus, multidiskgames);
+            multidiskgames = GetGames("TURBOR TURBOR MULTI");
+            FillListbox(listBoxGamesTurbor, multidiskgames);
           }
           tabControlGames.SelectedIndex = 3;
           break;
