@@ -1859,7 +1859,7 @@ namespace MsxMiniManager
       // generation and so the target folders below.
       newGame.Computertype = ActiveCompType;
 
-      // This is the same test as line 1797. More than one chosen file means multi-disk.
+      // This is the same test as the picBoxMSX redirect. More than one chosen file means multi-disk.
       bool MultiDisk = listBoxNewGame.Items.Count > 1;
 
       List<NewMsxMiniGame> MsxMiniComputers = new List<NewMsxMiniGame>();
@@ -2307,7 +2307,7 @@ namespace MsxMiniManager
     private bool Makem3u(MsxMiniGame game, string gamecopypad)
     {
       // The m3u is written next to the first chosen disk file. Later entries in CopyGameToMini
-      // copy it from this same folder, so the name pattern must match line 1838.
+      // copy it from this same folder, so the name pattern must match their CopyGameFromPath.
       string thestore = Path.GetDirectoryName(game.CopyGameFromPath) + @"\" + game.Name + ".m3u";
       // Each disk is listed two folders up from the m3u, so an m3u in "msx2\00Multidisk" reaches
       // "mdisk\d1.dsk" as "../../mdisk/d1.dsk"; a turbo R game's m3u lies in "msxturbor" itself, one
